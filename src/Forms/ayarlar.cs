@@ -268,18 +268,22 @@ namespace ECU_INTERFACE.Forms
 
         private void button3_Click(object sender, EventArgs e)
         {
+            using (Seviye_sensoru pencere = new Seviye_sensoru()) pencere.ShowDialog();
         }
 
         private void nozzleTablosuToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            using (Nozzle_tablosu pencere = new Nozzle_tablosu()) pencere.ShowDialog();
         }
 
         private void button9_Click(object sender, EventArgs e)
         {
+            using (Enjektor_siralama pencere = new Enjektor_siralama()) pencere.ShowDialog();
         }
 
         private void button10_Click(object sender, EventArgs e)
         {
+            using (Enjektor_kalibrasyon pencere = new Enjektor_kalibrasyon()) pencere.ShowDialog();
         }
 
         private void comboBox4_SelectedIndexChanged(object sender, EventArgs e)
