@@ -227,8 +227,12 @@ namespace ECU_INTERFACE.Tests
             Assert.AreEqual(1, Program.ECU.Hafizadan_oku(Ecu_link.CANLI_VERI_ADRESI + 7, 1)[0]);
             Bekle(700);
             Assert.AreEqual(dil.secilen_dile_gore_string_ver(26), Kontrol<Label>(ekran, "label47").Text);
+            FormClosingEventHandler kapatma = (o, e) => e.Cancel = true;
+            ekran.FormClosing += kapatma;
             ekran.Close();
             Assert.IsFalse(Kontrol<Timer>(ekran, "timer1").Enabled);
+            ekran.FormClosing -= kapatma;
+            ekran.Close();
             Program.ECU.Hafizaya_yaz(Ecu_link.CANLI_VERI_ADRESI + 7, new byte[] { 0 });
         }
     }

@@ -107,6 +107,7 @@ namespace ECU_INTERFACE.Tests
         [Test]
         public void Enjektor_sirasi_kaydedilir_ve_yeniden_gosterilir()
         {
+            Program.ECU.Hafizaya_yaz(Ecu_link.ENJEKTOR_SIRASI_ADRESI, new byte[] { 0, 5, 0xFF, 4 });
             Enjektor_siralama pencere = Pencere_ac<Enjektor_siralama>();
             string[] listeler = { "comboBox1", "comboBox2", "comboBox3", "comboBox4" };
             CollectionAssert.AreEqual(new[] { "1", "2", "3", "4" }, listeler.Select(liste => Kontrol<ComboBox>(pencere, liste).Text).ToArray());
@@ -134,11 +135,11 @@ namespace ECU_INTERFACE.Tests
         [Test]
         public void Enjektor_duzeltmeleri_kaydedilir_ve_yeniden_gosterilir()
         {
-            Program.ECU.Hafizaya_yaz(Ecu_link.ENJEKTOR_DUZELTME_ADRESI, new byte[] { 31, 0xE1, 0, 0 });
+            Program.ECU.Hafizaya_yaz(Ecu_link.ENJEKTOR_DUZELTME_ADRESI, new byte[] { 3, 0xE1, 31, 0xFB });
             Enjektor_kalibrasyon pencere = Pencere_ac<Enjektor_kalibrasyon>();
             string[] kutular = { "numericUpDown1", "numericUpDown2", "numericUpDown3", "numericUpDown4" };
-            Assert.AreEqual(0, Kontrol<NumericUpDown>(pencere, "numericUpDown1").Value);  // 31
-            Assert.AreEqual(0, Kontrol<NumericUpDown>(pencere, "numericUpDown2").Value);  // -31
+            // -31 and 31 are out of range and show 0
+            CollectionAssert.AreEqual(new decimal[] { 3, 0, 0, -5 }, kutular.Select(kutu => Kontrol<NumericUpDown>(pencere, kutu).Value).ToArray());
             decimal[] duzeltmeler = { -5, 0, 3, 10 };
             for (int i = 0; i < 4; i++) Kontrol<NumericUpDown>(pencere, kutular[i]).Value = duzeltmeler[i];
             Tiklat(Kontrol<Button>(pencere, "button1"));
