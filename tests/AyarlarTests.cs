@@ -15,24 +15,10 @@ namespace ECU_INTERFACE.Tests
         Language_pack dil = new Language_pack();
         List<string> mesajlar;
 
-        static byte[] Bos_blok()
-        {
-            byte[] blok = new byte[43];
-            for (int i = 0; i < blok.Length; i++) blok[i] = 0xFF;
-            return blok;
-        }
-
-        Ayarlar Ekrani_ac()
-        {
-            Ayarlar ekran = new Ayarlar();
-            mesajlar = Modal_pencereleri_kapat(() => { ekran.Show(); Bekle(100); });
-            return ekran;
-        }
-
         [SetUp]
         public void Bos_ECU()
         {
-            Assert.IsTrue(Baglanti().Hafizaya_yaz(Ecu_link.AYARLAR_ADRESI, Bos_blok()), "stand-in on ECU_PORT");
+            Assert.IsTrue(Baglanti().Hafizaya_yaz(Ecu_link.AYARLAR_ADRESI, Bos(43)), "stand-in on ECU_PORT");
         }
 
         [Test]
@@ -42,13 +28,13 @@ namespace ECU_INTERFACE.Tests
             try
             {
                 dil.Set_system_language(1);
-                Ayarlar ekran = Ekrani_ac();
+                Ayarlar ekran = Pencere_ac<Ayarlar>(out mesajlar);
                 Assert.AreEqual("Ayarlar", ekran.Text);
                 Assert.AreEqual("Gaza Geçme Sıcaklığı", Kontrol<Label>(ekran, "label2").Text);
                 Assert.AreEqual("Gaza Geçme Ayarları     ", Kontrol<Button>(ekran, "button1").Text);
                 ekran.Close();
                 dil.Set_system_language(2);
-                ekran = Ekrani_ac();
+                ekran = Pencere_ac<Ayarlar>(out mesajlar);
                 Assert.AreEqual("Settings", ekran.Text);
                 Assert.AreEqual("Switch to Gas Temp", Kontrol<Label>(ekran, "label2").Text);
                 Assert.AreEqual("Save to ECU", Kontrol<ToolStripMenuItem>(ekran, "eKÜYeYükleToolStripMenuItem").Text);
@@ -65,7 +51,7 @@ namespace ECU_INTERFACE.Tests
         [Test]
         public void Bolum_dugmesi_bolumunu_gosterir()
         {
-            Ayarlar ekran = Ekrani_ac();
+            Ayarlar ekran = Pencere_ac<Ayarlar>(out mesajlar);
             Panel icerik = Kontrol<Panel>(ekran, "panel25");
             Assert.AreSame(Kontrol<Panel>(ekran, "panel26"), icerik.Controls[0]);
             Kontrol<Button>(ekran, "button7").PerformClick();
@@ -82,14 +68,14 @@ namespace ECU_INTERFACE.Tests
         [Test]
         public void Acilista_ECU_ayarlari_gosterilir()
         {
-            Ayarlar ekran = Ekrani_ac();
+            Ayarlar ekran = Pencere_ac<Ayarlar>(out mesajlar);
             byte[] blok = ekran.Ayar_blogu_olustur();
             ekran.Close();
             blok[0] = 50;   // numericUpDown1
             blok[23] = 4;   // comboBox7
             blok[12] = 25;  // numericUpDown4, 2.5 bar
             Assert.IsTrue(Program.ECU.Hafizaya_yaz(Ecu_link.AYARLAR_ADRESI, blok));
-            ekran = Ekrani_ac();
+            ekran = Pencere_ac<Ayarlar>(out mesajlar);
             CollectionAssert.IsEmpty(mesajlar);
             Assert.AreEqual(50, Kontrol<NumericUpDown>(ekran, "numericUpDown1").Value);
             Assert.AreEqual(2.5m, Kontrol<NumericUpDown>(ekran, "numericUpDown4").Value);
@@ -100,7 +86,7 @@ namespace ECU_INTERFACE.Tests
         [Test]
         public void Bos_ECU_fabrika_degerlerini_birakir()
         {
-            Ayarlar ekran = Ekrani_ac();
+            Ayarlar ekran = Pencere_ac<Ayarlar>(out mesajlar);
             CollectionAssert.AreEqual(new[] { dil.secilen_dile_gore_string_ver(126) }, mesajlar);
             Assert.AreEqual(35, Kontrol<NumericUpDown>(ekran, "numericUpDown1").Value);
             Assert.AreEqual(1.2m, Kontrol<NumericUpDown>(ekran, "numericUpDown4").Value);
@@ -110,7 +96,7 @@ namespace ECU_INTERFACE.Tests
         [Test]
         public void Fabrika_ayarlari_sorar_ve_geri_getirir()
         {
-            Ayarlar ekran = Ekrani_ac();
+            Ayarlar ekran = Pencere_ac<Ayarlar>(out mesajlar);
             NumericUpDown sicaklik = Kontrol<NumericUpDown>(ekran, "numericUpDown1");
             ToolStripMenuItem fabrika = Kontrol<ToolStripMenuItem>(ekran, "fabrikaAyarlarıToolStripMenuItem");
             sicaklik.Value = 60;
@@ -125,7 +111,7 @@ namespace ECU_INTERFACE.Tests
         [Test]
         public void ECUye_yukle_bloku_yazar()
         {
-            Ayarlar ekran = Ekrani_ac();
+            Ayarlar ekran = Pencere_ac<Ayarlar>(out mesajlar);
             Kontrol<NumericUpDown>(ekran, "numericUpDown2").Value = 7.5m;
             Kontrol<CheckBox>(ekran, "checkBox4").Checked = false;
             Kontrol<ComboBox>(ekran, "comboBox3").SelectedIndex = 2;
@@ -140,12 +126,12 @@ namespace ECU_INTERFACE.Tests
         [Test]
         public void Yanlis_devir_araligi_gonderilmez()
         {
-            Ayarlar ekran = Ekrani_ac();
+            Ayarlar ekran = Pencere_ac<Ayarlar>(out mesajlar);
             Kontrol<ComboBox>(ekran, "comboBox7").SelectedIndex = 6;
             Kontrol<ComboBox>(ekran, "comboBox5").SelectedIndex = 6;
             mesajlar = Modal_pencereleri_kapat(Kontrol<ToolStripMenuItem>(ekran, "eKÜYeYükleToolStripMenuItem").PerformClick);
             CollectionAssert.AreEqual(new[] { dil.secilen_dile_gore_string_ver(438) }, mesajlar);
-            CollectionAssert.AreEqual(Bos_blok(), Program.ECU.Hafizadan_oku(Ecu_link.AYARLAR_ADRESI, 43));
+            CollectionAssert.AreEqual(Bos(43), Program.ECU.Hafizadan_oku(Ecu_link.AYARLAR_ADRESI, 43));
             ekran.Close();
         }
 
@@ -156,7 +142,7 @@ namespace ECU_INTERFACE.Tests
             Program.ECU = new Ecu_link("/nonexistent/tty");
             try
             {
-                Ayarlar ekran = Ekrani_ac();
+                Ayarlar ekran = Pencere_ac<Ayarlar>(out mesajlar);
                 CollectionAssert.AreEqual(new[] { dil.secilen_dile_gore_string_ver(126) }, mesajlar);
                 mesajlar = Modal_pencereleri_kapat(Kontrol<ToolStripMenuItem>(ekran, "eKÜYeYükleToolStripMenuItem").PerformClick);
                 CollectionAssert.AreEqual(new[] { dil.secilen_dile_gore_string_ver(131) }, mesajlar);
@@ -171,7 +157,7 @@ namespace ECU_INTERFACE.Tests
         [Test]
         public void Dosyaya_kaydedilen_ayarlar_geri_yuklenir()
         {
-            Ayarlar ekran = Ekrani_ac();
+            Ayarlar ekran = Pencere_ac<Ayarlar>(out mesajlar);
             string dosya = Path.GetTempFileName();
             Kontrol<NumericUpDown>(ekran, "numericUpDown9").Value = 2.2m;
             Kontrol<ComboBox>(ekran, "comboBox10").SelectedIndex = 11;
@@ -190,7 +176,7 @@ namespace ECU_INTERFACE.Tests
         [Test]
         public void Bozuk_dosya_reddedilir()
         {
-            Ayarlar ekran = Ekrani_ac();
+            Ayarlar ekran = Pencere_ac<Ayarlar>(out mesajlar);
             byte[] once = ekran.Ayar_blogu_olustur();
             string dosya = Path.GetTempFileName();
             byte[] kisa = new byte[42];
@@ -215,7 +201,7 @@ namespace ECU_INTERFACE.Tests
         public void Canli_veri_gosterilir_ve_anahtar_yakiti_degistirir()
         {
             Assert.IsTrue(Program.ECU.Hafizaya_yaz(Ecu_link.CANLI_VERI_ADRESI, new byte[] { 0, 235, 2500 >> 8, 2500 & 0xFF, 90, 55, 0, 0 }));
-            Ayarlar ekran = Ekrani_ac();
+            Ayarlar ekran = Pencere_ac<Ayarlar>(out mesajlar);
             Bekle(700);
             Assert.AreEqual((2.35).ToString("0.00"), Kontrol<Label>(ekran, "label49").Text);
             Assert.AreEqual("2500", Kontrol<Label>(ekran, "label39").Text);

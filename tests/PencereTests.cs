@@ -15,13 +15,6 @@ namespace ECU_INTERFACE.Tests
         Language_pack dil = new Language_pack();
         List<string> mesajlar;
 
-        T Pencere_ac<T>() where T : Form, new()
-        {
-            T pencere = new T();
-            mesajlar = Modal_pencereleri_kapat(() => { pencere.Show(); Bekle(100); });
-            return pencere;
-        }
-
         void Tiklat(Button dugme)
         {
             mesajlar = Modal_pencereleri_kapat(dugme.PerformClick);
@@ -31,17 +24,12 @@ namespace ECU_INTERFACE.Tests
         // the window it opens is handed to bak before it is closed
         void Ayarlardan_ac(string bolum_dugmesi, string ac_dugmesi, Action<Form> bak)
         {
-            Ayarlar ekran = Pencere_ac<Ayarlar>();
+            Ayarlar ekran = Pencere_ac<Ayarlar>(out mesajlar);
             Kontrol<Button>(ekran, bolum_dugmesi).PerformClick();
             List<Form> acilan = new List<Form>();
             Modal_pencereleri_kapat(Kontrol<Button>(ekran, ac_dugmesi).PerformClick, DialogResult.OK, pencere => { acilan.Add(pencere); bak(pencere); });
             Assert.AreEqual(1, acilan.Count);
             ekran.Close();
-        }
-
-        static byte[] Bos(int uzunluk)
-        {
-            return Enumerable.Repeat((byte)0xFF, uzunluk).ToArray();
         }
 
         [SetUp]
@@ -53,7 +41,7 @@ namespace ECU_INTERFACE.Tests
         [Test]
         public void Seviye_sensoru_kaydedilir_ve_yeniden_gosterilir()
         {
-            Seviye_sensoru pencere = Pencere_ac<Seviye_sensoru>();
+            Seviye_sensoru pencere = Pencere_ac<Seviye_sensoru>(out mesajlar);
             string[] kutular = { "textBox1", "textBox2", "textBox3", "textBox4", "textBox5" };
             string[] degerler = { "10", "30", "50", "70", "90" };
             for (int i = 0; i < kutular.Length; i++)
@@ -72,7 +60,7 @@ namespace ECU_INTERFACE.Tests
         [Test]
         public void Seviye_sensoru_yanlis_degeri_reddeder()
         {
-            Seviye_sensoru pencere = Pencere_ac<Seviye_sensoru>();
+            Seviye_sensoru pencere = Pencere_ac<Seviye_sensoru>(out mesajlar);
             foreach (string kutu in new[] { "textBox1", "textBox2", "textBox3", "textBox4", "textBox5" })
                 Kontrol<TextBox>(pencere, kutu).Text = "100";
             foreach (string yanlis in new[] { "201", "a" })
@@ -88,7 +76,7 @@ namespace ECU_INTERFACE.Tests
         [Test]
         public void Nozzle_tablosu_satirlariyla_acilir()
         {
-            Ayarlar ekran = Pencere_ac<Ayarlar>();
+            Ayarlar ekran = Pencere_ac<Ayarlar>(out mesajlar);
             List<string> basliklar = new List<string>();
             List<string[]> satirlar = new List<string[]>();
             Modal_pencereleri_kapat(Kontrol<ToolStripMenuItem>(ekran, "nozzleTablosuToolStripMenuItem").PerformClick, DialogResult.OK, acilan =>
@@ -108,7 +96,7 @@ namespace ECU_INTERFACE.Tests
         public void Enjektor_sirasi_kaydedilir_ve_yeniden_gosterilir()
         {
             Program.ECU.Hafizaya_yaz(Ecu_link.ENJEKTOR_SIRASI_ADRESI, new byte[] { 0, 5, 0xFF, 4 });
-            Enjektor_siralama pencere = Pencere_ac<Enjektor_siralama>();
+            Enjektor_siralama pencere = Pencere_ac<Enjektor_siralama>(out mesajlar);
             string[] listeler = { "comboBox1", "comboBox2", "comboBox3", "comboBox4" };
             CollectionAssert.AreEqual(new[] { "1", "2", "3", "4" }, listeler.Select(liste => Kontrol<ComboBox>(pencere, liste).Text).ToArray());
             int[] sira = { 2, 1, 4, 3 };
@@ -124,7 +112,7 @@ namespace ECU_INTERFACE.Tests
         [Test]
         public void Enjektor_sirasi_tekrarlanan_sinyali_reddeder()
         {
-            Enjektor_siralama pencere = Pencere_ac<Enjektor_siralama>();
+            Enjektor_siralama pencere = Pencere_ac<Enjektor_siralama>(out mesajlar);
             Kontrol<ComboBox>(pencere, "comboBox2").SelectedIndex = 0;
             Tiklat(Kontrol<Button>(pencere, "button1"));
             CollectionAssert.AreEqual(new[] { dil.secilen_dile_gore_string_ver(434) }, mesajlar);
@@ -136,7 +124,7 @@ namespace ECU_INTERFACE.Tests
         public void Enjektor_duzeltmeleri_kaydedilir_ve_yeniden_gosterilir()
         {
             Program.ECU.Hafizaya_yaz(Ecu_link.ENJEKTOR_DUZELTME_ADRESI, new byte[] { 3, 0xE1, 31, 0xFB });
-            Enjektor_kalibrasyon pencere = Pencere_ac<Enjektor_kalibrasyon>();
+            Enjektor_kalibrasyon pencere = Pencere_ac<Enjektor_kalibrasyon>(out mesajlar);
             string[] kutular = { "numericUpDown1", "numericUpDown2", "numericUpDown3", "numericUpDown4" };
             // -31 and 31 are out of range and show 0
             CollectionAssert.AreEqual(new decimal[] { 3, 0, 0, -5 }, kutular.Select(kutu => Kontrol<NumericUpDown>(pencere, kutu).Value).ToArray());
@@ -157,17 +145,17 @@ namespace ECU_INTERFACE.Tests
             Program.ECU = new Ecu_link("/nonexistent/tty");
             try
             {
-                Seviye_sensoru seviye = Pencere_ac<Seviye_sensoru>();
+                Seviye_sensoru seviye = Pencere_ac<Seviye_sensoru>(out mesajlar);
                 foreach (string kutu in new[] { "textBox1", "textBox2", "textBox3", "textBox4", "textBox5" })
                     Kontrol<TextBox>(seviye, kutu).Text = "0";
                 Tiklat(Kontrol<Button>(seviye, "button1"));
                 CollectionAssert.AreEqual(new[] { dil.secilen_dile_gore_string_ver(172) }, mesajlar);
                 seviye.Close();
-                Enjektor_siralama sira = Pencere_ac<Enjektor_siralama>();
+                Enjektor_siralama sira = Pencere_ac<Enjektor_siralama>(out mesajlar);
                 Tiklat(Kontrol<Button>(sira, "button1"));
                 CollectionAssert.AreEqual(new[] { dil.secilen_dile_gore_string_ver(436) }, mesajlar);
                 sira.Close();
-                Enjektor_kalibrasyon kalibrasyon = Pencere_ac<Enjektor_kalibrasyon>();
+                Enjektor_kalibrasyon kalibrasyon = Pencere_ac<Enjektor_kalibrasyon>(out mesajlar);
                 Tiklat(Kontrol<Button>(kalibrasyon, "button1"));
                 CollectionAssert.AreEqual(new[] { dil.secilen_dile_gore_string_ver(440) }, mesajlar);
                 kalibrasyon.Close();

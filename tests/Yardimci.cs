@@ -17,6 +17,20 @@ namespace ECU_INTERFACE.Tests
             return Program.ECU;
         }
 
+        // opens a window as the program shows it; the messages it shows meanwhile are closed and noted
+        public static T Pencere_ac<T>(out List<string> mesajlar) where T : Form, new()
+        {
+            T pencere = new T();
+            mesajlar = Modal_pencereleri_kapat(() => { pencere.Show(); Bekle(100); });
+            return pencere;
+        }
+
+        // a new ECU's blank EEPROM
+        public static byte[] Bos(int uzunluk)
+        {
+            return Enumerable.Repeat((byte)0xFF, uzunluk).ToArray();
+        }
+
         public static T Kontrol<T>(object pencere, string ad)
         {
             return (T)pencere.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pencere);
