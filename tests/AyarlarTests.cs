@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using NUnit.Framework;
 using ECU_INTERFACE.classes;
@@ -139,9 +140,10 @@ namespace ECU_INTERFACE.Tests
         public void Kapali_baglantida_ECUye_yukleme_basarisiz()
         {
             Ecu_link acik = Program.ECU;
-            Program.ECU = new Ecu_link("/nonexistent/tty");
+            mesajlar = Modal_pencereleri_kapat(() => Program.ECU = new Ecu_link("/nonexistent/tty"));
             try
             {
+                StringAssert.StartsWith(dil.secilen_dile_gore_string_ver(300) + "\n", mesajlar.Single());
                 Ayarlar ekran = Pencere_ac<Ayarlar>(out mesajlar);
                 CollectionAssert.AreEqual(new[] { dil.secilen_dile_gore_string_ver(126) }, mesajlar);
                 mesajlar = Modal_pencereleri_kapat(Kontrol<ToolStripMenuItem>(ekran, "eKÜYeYükleToolStripMenuItem").PerformClick);
@@ -194,6 +196,8 @@ namespace ECU_INTERFACE.Tests
                 CollectionAssert.AreEqual(once, ekran.Ayar_blogu_olustur());
             }
             File.Delete(dosya);
+            mesajlar = Modal_pencereleri_kapat(() => ekran.Dosyadan_yukle(dosya));
+            CollectionAssert.AreEqual(new[] { dil.secilen_dile_gore_string_ver(124) }, mesajlar);
             ekran.Close();
         }
 

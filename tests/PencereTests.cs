@@ -142,7 +142,7 @@ namespace ECU_INTERFACE.Tests
         public void Kapali_baglantida_pencereler_kaydedemez()
         {
             Ecu_link acik = Program.ECU;
-            Program.ECU = new Ecu_link("/nonexistent/tty");
+            Modal_pencereleri_kapat(() => Program.ECU = new Ecu_link("/nonexistent/tty"));
             try
             {
                 Seviye_sensoru seviye = Pencere_ac<Seviye_sensoru>(out mesajlar);

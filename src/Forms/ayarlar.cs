@@ -218,7 +218,15 @@ namespace ECU_INTERFACE.Forms
 
         public void Dosyadan_yukle(string dosya_adi)
         {
-            if (Ayar_blogunu_uygula(File.ReadAllBytes(dosya_adi))) label28.Text = yazi_ver(123) + dosya_adi;
+            byte[] veri = null;
+            try
+            {
+                veri = File.ReadAllBytes(dosya_adi);
+            }
+            catch
+            {
+            }
+            if (Ayar_blogunu_uygula(veri)) label28.Text = yazi_ver(123) + dosya_adi;
             else MessageBox.Show(yazi_ver(124), yazi_ver(121), MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO.Ports;
+using System.Windows.Forms;
 
 namespace ECU_INTERFACE.classes
 {
@@ -28,8 +29,10 @@ namespace ECU_INTERFACE.classes
                 port.WriteTimeout = 300;
                 port.Open();
             }
-            catch
+            catch (Exception hata)
             {
+                Language_pack dil = new Language_pack();
+                MessageBox.Show(dil.secilen_dile_gore_string_ver(300) + "\n" + hata.Message, dil.secilen_dile_gore_string_ver(301), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
